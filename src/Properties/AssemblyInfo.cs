@@ -1,0 +1,4 @@
+using System.Runtime.CompilerServices;
+
+[assembly: InternalsVisibleTo("BroswerX.Tests")]
+[assembly: InternalsVisibleTo("BroswerX.Example")]
