@@ -16,8 +16,7 @@ namespace BroswerX.Properties {
         internal static global::System.Resources.ResourceManager ResourceManager {
             get {
                 if (object.ReferenceEquals(resourceMan, null)) {
-                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("BroswerX.Properties.Resources", typeof(Resources).Assembly);
-                    resourceMan = temp;
+                    resourceMan = new global::System.Resources.ResourceManager("BroswerX.Properties.Resources", typeof(Resources).Assembly);
                 }
                 return resourceMan;
             }
